@@ -122,6 +122,16 @@ namespace CaldeNo
         public virtual extern int VAGetFrameRate([In] int lStreamIdx);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void VASetFrameRate([In] int lStreamIdx, [In] int lFrameRate);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IMelbeTiaCapEvents_VideoDataCapturedEventHandler VideoDataCaptured;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IMelbeTiaCapEvents_AudioDataCapturedEventHandler AudioDataCaptured;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IMelbeTiaCapEvents_ImageCapturedToFileEventHandler ImageCapturedToFile;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IMelbeTiaCapEvents_ImageCapturedToMemoryEventHandler ImageCapturedToMemory;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _IMelbeTiaCapEvents_ErrorEventEventHandler ErrorEvent;
     }
 
     /// <summary>
