@@ -17,7 +17,7 @@ namespace StandInBoard
         public const int VideoChannels = 2;
         public const int VideoSources = 3;
         public const int AudioChannels = 2;
-        public const int AudioSources = 2;
+        public static readonly string[] AudioSources = { "Line", "Microphone", "Mono" };
         public const int DigitalLines = 4;
         public static readonly string[] VideoSourceNames = { "Composite", "S-Video", "SDI" };
         public static readonly wnvds_VideoConnectorType[] VideoSourceTypes = { wnvds_VideoConnectorType.VIDEO_COMPOSITE, wnvds_VideoConnectorType.VIDEO_SVIDEO, wnvds_VideoConnectorType.VIDEO_SERIAL_DIGITAL };
@@ -86,6 +86,12 @@ namespace StandInBoard
         private static readonly Dictionary<Guid, Func<object>> classes = new Dictionary<Guid, Func<object>>
         {
             { typeof(MelbeTiaCapClass).GUID, () => new Capture() },
+            { typeof(MelbeTiaInfoClass).GUID, () => new Info() },
+            { typeof(MelbeTiaVidXClass).GUID, () => new VideoInput() },
+            { typeof(MelbeTiaAudXClass).GUID, () => new Mixer() },
+            { typeof(MelbeTiaOverlayClass).GUID, () => new Overlay() },
+            { typeof(MelbeTiaDigIOClass).GUID, () => new DigitalIO() },
+            { typeof(MelbeTiaTerminalClass).GUID, () => new Terminal() },
         };
 
         [DllImport("ole32")]

@@ -326,7 +326,7 @@ namespace StandInBoard
 
         private static string Pages(Type pages, int asked)
         {
-            return string.Join(", ", Enum.GetValues(pages).Cast<int>().Where(page => page == asked || (page > 0 && (asked & page) == page)).Select(page => Enum.GetName(pages, page)));
+            return Enum.IsDefined(pages, asked) ? Enum.GetName(pages, asked) : string.Join(", ", Enum.GetValues(pages).Cast<int>().Where(page => page > 0 && (asked & page) == page).Select(page => Enum.GetName(pages, page)));
         }
 
         public void ShowVideoPropertyPages(wnvds_VideoPropertyPages pages)
