@@ -15,6 +15,11 @@ internal static class Program
         // On Windows the board's driver install registers its classes; here the stand-in board does.
         Board.Install();
 
+        MelbeTiaInfo info = new MelbeTiaInfo();
+        info.Startup();
+        Console.WriteLine("Board: " + info.GetBoardProductName(0));
+        info.Shutdown();
+
         MelbeTiaCap cap = new MelbeTiaCap();
         _IMelbeTiaCapEvents_Event events = ComEvents.Provider<_IMelbeTiaCapEvents_Event>(cap);
         events.ImageCapturedToFile += name => Console.WriteLine("ImageCapturedToFile: " + name);
