@@ -63,10 +63,15 @@ namespace StandInBoard
         }
 
         /// <summary>StartupEx: the stand-in serves this machine only, and opens no connection.</summary>
-        public static void CheckLoopback(string address, [CallerMemberName] string method = null)
+        public static bool IsLoopback(string address)
         {
             System.Net.IPAddress ip;
-            Check(address == "localhost" || (System.Net.IPAddress.TryParse(address, out ip) && System.Net.IPAddress.IsLoopback(ip)), NotLoopback, method);
+            return address == "localhost" || (System.Net.IPAddress.TryParse(address, out ip) && System.Net.IPAddress.IsLoopback(ip));
+        }
+
+        public static void CheckLoopback(string address, [CallerMemberName] string method = null)
+        {
+            Check(IsLoopback(address), NotLoopback, method);
         }
 
         /// <summary>A capture object's open session, for the information object to report.</summary>

@@ -193,7 +193,7 @@ namespace StandInBoard
             this.Check(this.state == State.Stopped, Board.BadState, method);
             this.state = State.Capturing;
             this.file = fileName;
-            byte[] frame = new byte[this.width * this.height * 2];
+            byte[] frame = this.Frame();
             if (fileName != null)
             {
                 File.WriteAllBytes(fileName, frame);
@@ -247,7 +247,7 @@ namespace StandInBoard
         public void StartNewFile(string fileName)
         {
             this.Check(this.state != State.Stopped && this.file != null, Board.BadState);
-            File.WriteAllBytes(fileName, new byte[this.width * this.height * 2]);
+            File.WriteAllBytes(fileName, this.Frame());
             this.file = fileName;
         }
 
@@ -258,12 +258,29 @@ namespace StandInBoard
             this.height = lCaptureHeight;
         }
 
+        /// <summary>A blank YUY2 frame of the capture size.</summary>
+        private byte[] Frame()
+        {
+            return new byte[this.width * this.height * 2];
+        }
+
+        private int Stride()
+        {
+            return (this.width * 3 + 3) / 4 * 4;
+        }
+
+        /// <summary>The length of a still: a 24-bit bitmap of the capture size; refused without video.</summary>
+        private int StillLength(string method)
+        {
+            this.Check(this.session != null && this.session.VideoBoard >= 0, Board.NotStarted, method);
+            return 54 + this.Stride() * this.height;
+        }
+
         /// <summary>A blank 24-bit bitmap of the capture size.</summary>
         private byte[] Still(string method)
         {
-            this.Check(this.session != null && this.session.VideoBoard >= 0, Board.NotStarted, method);
-            int stride = (this.width * 3 + 3) / 4 * 4;
-            byte[] image = new byte[54 + stride * this.height];
+            int stride = this.Stride();
+            byte[] image = new byte[this.StillLength(method)];
             image[0] = (byte)'B';
             image[1] = (byte)'M';
             BitConverter.GetBytes(image.Length).CopyTo(image, 2);
@@ -288,7 +305,7 @@ namespace StandInBoard
 
         public void CaptureImageToMemory()
         {
-            int length = this.Still("CaptureImageToMemory").Length;
+            int length = this.StillLength("CaptureImageToMemory");
             foreach (_IMelbeTiaCapEvents sink in this.Sinks())
             {
                 sink.ImageCapturedToMemory(ref this.address, ref this.dotNetAddress, length);

@@ -9,6 +9,7 @@ namespace StandInBoard
     public sealed class ConnectionPoint
     {
         private readonly IntPtr native;
+        private readonly Guid iid;
 
         [DllImport("ole32")]
         private static extern IntPtr StandInNewConnectionPoint(ref Guid iid);
@@ -18,16 +19,8 @@ namespace StandInBoard
 
         public ConnectionPoint(Guid iid)
         {
-            this.Iid = iid;
+            this.iid = iid;
             this.native = StandInNewConnectionPoint(ref iid);
-        }
-
-        public Guid Iid { get; private set; }
-
-        /// <summary>A new wrapper over the native point, as FindConnectionPoint hands it out.</summary>
-        public IConnectionPoint Wrapper()
-        {
-            return (IConnectionPoint)Marshal.GetObjectForIUnknown(this.native);
         }
 
         /// <summary>The sinks advised now, each as the object behind its COM pointer.</summary>
@@ -43,14 +36,14 @@ namespace StandInBoard
             return sinks;
         }
 
-        /// <summary>Answers FindConnectionPoint for this point's source interface only.</summary>
+        /// <summary>Answers FindConnectionPoint for this point's source interface only, with a new wrapper over the native point.</summary>
         public void Find(ref Guid riid, out IConnectionPoint ppCP)
         {
-            if (riid != this.Iid)
+            if (riid != this.iid)
             {
                 throw new COMException("No connection point for " + riid, unchecked((int)0x80040200));
             }
-            ppCP = this.Wrapper();
+            ppCP = (IConnectionPoint)Marshal.GetObjectForIUnknown(this.native);
         }
     }
 }

@@ -54,14 +54,7 @@ namespace StandInBoard
 
         public void StartupEx(int lBoardIndex, int lChannelIndex, string bstrIpAddress, int lPort)
         {
-            try
-            {
-                Board.CheckLoopback(bstrIpAddress);
-            }
-            catch (COMException e)
-            {
-                this.Check(false, e.ErrorCode, "StartupEx");
-            }
+            this.Check(Board.IsLoopback(bstrIpAddress), Board.NotLoopback, "StartupEx");
             this.Startup(lBoardIndex, lChannelIndex);
         }
 
