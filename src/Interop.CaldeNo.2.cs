@@ -433,8 +433,8 @@ namespace CaldeNo {
         /// </summary>
         public void Dispose()
         {
-            // SuppressFinalize follows the explicit call so the runtime does not run the finalizer
-            // again for this instance.
+            // Finalize is this class's own method that ends every subscription, not a finalizer:
+            // the runtime never runs it by itself.
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
@@ -578,8 +578,7 @@ namespace CaldeNo {
         /// </summary>
         public void Dispose()
         {
-            // SuppressFinalize follows the explicit call so the finalizer does not run a second
-            // time.
+            // As in the capture provider, Finalize is a plain method, not a finalizer.
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }

@@ -104,6 +104,19 @@ namespace Interop.CaldeNo.Tests
         }
 
         [Fact]
+        public void DisposingALineEventProviderUnadvisesItsSinks()
+        {
+            MelbeTiaDigIO io = new MelbeTiaDigIO();
+            io.Startup(0);
+            MelbeTiaDigIOLine line = io.GetLine(2);
+            _IMelbeTiaDigIOLineEvents_Event events = ComEvents.Provider<_IMelbeTiaDigIOLineEvents_Event>(line);
+            events.LineStateChanged += this.Changed;
+            ((IDisposable)events).Dispose();
+            ((DigitalLine)line).Change(wnvds_DigIOLineState.WDS_LINESTATE_OPEN);
+            Assert.Empty(this.changed);
+        }
+
+        [Fact]
         public void TerminalTextComesOutInOrder()
         {
             MelbeTiaTerminal terminal = new MelbeTiaTerminal();
