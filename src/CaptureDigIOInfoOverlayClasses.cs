@@ -7,10 +7,10 @@ namespace CaldeNo
     /// <summary>
     /// COM-imported coclass: the runtime activates the registered class by this Guid, and every
     /// extern body below is dispatched to the native object, so these signatures must match the
-    /// type library exactly. ClassInterface 0 means no managed class interface is generated;
+    /// type library exactly. ClassInterface None means no managed class interface is generated;
     /// callers reach members through the implemented interfaces.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), Guid("EB8EDBBE-2E2A-460C-B2EC-F48866555127"), ClassInterface((short) 0), ComSourceInterfaces("CaldeNo._IMelbeTiaCapEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("EB8EDBBE-2E2A-460C-B2EC-F48866555127"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CaldeNo._IMelbeTiaCapEvents\0\0")]
     public class MelbeTiaCapClass : IMelbeTiaCap, MelbeTiaCap, _IMelbeTiaCapEvents_Event, IMelbeTiaCapWM, IMelbeTiaCapSurv, IMelbeTiaShowPropPages, IMelbeTiaSegFileWriter, IMelbeTiaCapPIP, IMelbeTiaCapVidArray
     {
         /// <summary>
@@ -137,7 +137,7 @@ namespace CaldeNo
     /// <summary>
     /// Digital I/O coclass; lines are obtained from GetLine only after Startup selects a board.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("0B02B740-44EE-46EA-912A-5683D2F50479"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("0B02B740-44EE-46EA-912A-5683D2F50479"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MelbeTiaDigIOClass : IMelbeTiaDigIO, MelbeTiaDigIO
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -160,7 +160,7 @@ namespace CaldeNo
     /// Board and channel query coclass; counts returned by GetBoardCount and the channel and source
     /// counts bound the indexes the other members accept.
     /// </summary>
-    [ComImport, Guid("3C0A9CDA-DC19-4468-B1D9-0FDB0C59FF86"), ClassInterface((short) 0), TypeLibType((short) 2)]
+    [ComImport, Guid("3C0A9CDA-DC19-4468-B1D9-0FDB0C59FF86"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MelbeTiaInfoClass : IMelbeTiaInfo, MelbeTiaInfo, IMelbeTiaFilterBaseInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -292,7 +292,7 @@ namespace CaldeNo
     /// Overlay coclass; most setters act on the board, channel, source, object and frame chosen by
     /// the last SetContext call.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("A0AC2EA7-2B36-4B24-AAD9-AF9C78471E52"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("A0AC2EA7-2B36-4B24-AAD9-AF9C78471E52"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MelbeTiaOverlayClass : IMelbeTiaOverlay, MelbeTiaOverlay
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

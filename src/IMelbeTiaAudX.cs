@@ -7,7 +7,7 @@ namespace CaldeNo {
     /// <p>Scripting methods for AudX</p>
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("63855049-C492-47BE-882D-D5A0350CF842")]
     public interface IMelbeTiaAudX {
         

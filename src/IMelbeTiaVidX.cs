@@ -7,7 +7,7 @@ namespace CaldeNo
     /// this list, selects the call on the native object, so members can be reordered here but their
     /// DispIds must never be changed or reused.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("14EB942E-6B38-40AB-805A-949175119E9F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IMelbeTiaVidX

@@ -9,7 +9,7 @@ namespace CaldeNo
     /// member order here must match the type library exactly, since COM binds by slot and DispId,
     /// not by name.
     /// </summary>
-    [ComImport, Guid("258A5AFF-C0AE-4AEB-8629-735CB9FC3257"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("258A5AFF-C0AE-4AEB-8629-735CB9FC3257"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMelbeTiaAudX2 : IMelbeTiaAudX
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -156,7 +156,7 @@ namespace CaldeNo
     /// captured, so it must be called before any capture, preview or image method and paired with
     /// Shutdown.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("2202FC07-3CC1-44DA-A551-7F1718C59959")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2202FC07-3CC1-44DA-A551-7F1718C59959")]
     public interface IMelbeTiaCap
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -202,7 +202,7 @@ namespace CaldeNo
         void ResumeCapture();
     }
 
-    [ComImport, Guid("5B2FD241-3E38-4909-B0C5-26FAA5D3D436"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5B2FD241-3E38-4909-B0C5-26FAA5D3D436"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMelbeTiaCapPIP
     {
         /// <summary>
@@ -213,7 +213,7 @@ namespace CaldeNo
         void StartupPIP([In] int lVideoBoardIndex, [In] int lOuterVideoChannelIndex, [In] int lInnerVideoChannelIndex, [In] int lOuterVideoFrameRate, [In] int lInnerVideoFrameRate, [In] wnvds_PIPLayout layout, [In] wnvds_PIPSizeFlags sizeFlags, [In] wnvds_PIPBufModel bufModel, [In] int lAudioBoardIndex, [In] int lAudioChannelIndex);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("FC964BF8-3A50-4D1E-91C0-FC2434F6F566")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("FC964BF8-3A50-4D1E-91C0-FC2434F6F566")]
     public interface IMelbeTiaCapSurv
     {
         /// <summary>
@@ -231,7 +231,7 @@ namespace CaldeNo
         void SetMotionMask(ref bool bMask);
     }
 
-    [Guid("AB5E1B71-DD27-405E-B7C2-3C93059DD555"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("AB5E1B71-DD27-405E-B7C2-3C93059DD555"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IMelbeTiaCapVidArray
     {
         /// <summary>
@@ -258,7 +258,7 @@ namespace CaldeNo
     /// Digital input/output board; Startup and Shutdown bracket the use of every line obtained from
     /// GetLine.
     /// </summary>
-    [Guid("D626796E-D067-4C57-9AD0-C12300491FEB"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("D626796E-D067-4C57-9AD0-C12300491FEB"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IMelbeTiaDigIO
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -277,7 +277,7 @@ namespace CaldeNo
     /// <summary>
     /// Each method takes a board index and reports hardware details of that board.
     /// </summary>
-    [ComImport, Guid("E8BB48ED-0555-4299-88A7-0E39CF4C7FBE"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("E8BB48ED-0555-4299-88A7-0E39CF4C7FBE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMelbeTiaFilterBaseInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f)]
