@@ -33,27 +33,11 @@ namespace CaldeNo {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // This GUID selects the outgoing event interface whose connection point is requested
             // from the container.
-            global::System.Guid guid = new System.Guid(new byte[] {
-                        142,
-                        241,
-                        187,
-                        42,
-                        164,
-                        73,
-                        101,
-                        78,
-                        140,
-                        21,
-                        19,
-                        30,
-                        2,
-                        234,
-                        54,
-                        58});
+            global::System.Guid guid = typeof(_IMelbeTiaCapEvents).GUID;
             // With the ComTypes declaration, a failure result from FindConnectionPoint surfaces as
             // an exception, so the fields below stay unchanged in that case.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // The list starts empty alongside the connection point just found; the two are set and
             // cleared together.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -471,25 +455,9 @@ namespace CaldeNo {
             // This GUID selects the line-event interface whose connection point is requested. It
             // is separate from the capture events, so this provider keeps its own connection and
             // list.
-            global::System.Guid guid = new System.Guid(new byte[] {
-                        54,
-                        137,
-                        183,
-                        85,
-                        158,
-                        177,
-                        120,
-                        76,
-                        164,
-                        214,
-                        208,
-                        191,
-                        212,
-                        142,
-                        248,
-                        32});
+            global::System.Guid guid = typeof(_IMelbeTiaDigIOLineEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
