@@ -18,47 +18,49 @@ namespace CaldeNo
         /// disconnected.
         /// </summary>
         public int m_dwCookie;
-        public void VideoDataCaptured(ref int a, ref int b, int c, int d, int e, int f, int g)
+        public void VideoDataCaptured(ref int lAddressOfData, ref int lDotNetAddressOfData, int lBufferLength, int lBytesUsed, int lCaptureTimeHigh, int lCaptureTimeLow, int lType)
         {
             if ((this.m_VideoDataCapturedDelegate != null))
             {
-                // Passing a and b by ref lets the handler's changes flow back to the COM caller.
-                this.m_VideoDataCapturedDelegate(ref a, ref b, c, d, e, f, g);
+                // Passing lAddressOfData and lDotNetAddressOfData by ref lets the handler's changes
+                // flow back to the COM caller.
+                this.m_VideoDataCapturedDelegate(ref lAddressOfData, ref lDotNetAddressOfData, lBufferLength, lBytesUsed, lCaptureTimeHigh, lCaptureTimeLow, lType);
                 // Only the first delegate field is invoked; combining handlers into it is how
                 // several subscribers are reached.
                 return;
             }
         }
-        public void AudioDataCaptured(ref int a, ref int b, int c, int d, int e, int f, int g)
+        public void AudioDataCaptured(ref int lAddressOfData, ref int lDotNetAddressOfData, int lBufferLength, int lBytesUsed, int lCaptureTimeHigh, int lCaptureTimeLow, int lType)
         {
             if ((this.m_AudioDataCapturedDelegate != null))
             {
-                this.m_AudioDataCapturedDelegate(ref a, ref b, c, d, e, f, g);
+                this.m_AudioDataCapturedDelegate(ref lAddressOfData, ref lDotNetAddressOfData, lBufferLength, lBytesUsed, lCaptureTimeHigh, lCaptureTimeLow, lType);
                 return;
             }
         }
-        public void ImageCapturedToFile(string a)
+        public void ImageCapturedToFile(string bstrImageFileName)
         {
             if ((this.m_ImageCapturedToFileDelegate != null))
             {
-                this.m_ImageCapturedToFileDelegate(a);
+                this.m_ImageCapturedToFileDelegate(bstrImageFileName);
                 return;
             }
         }
-        public void ImageCapturedToMemory(ref int a, ref int b, int c)
+        public void ImageCapturedToMemory(ref int lAddressOfData, ref int lDotNetAddressOfData, int lLength)
         {
             if ((this.m_ImageCapturedToMemoryDelegate != null))
             {
-                // a and b are ref, so values the handler writes are returned to the caller.
-                this.m_ImageCapturedToMemoryDelegate(ref a, ref b, c);
+                // lAddressOfData and lDotNetAddressOfData are ref, so values the handler writes are
+                // returned to the caller.
+                this.m_ImageCapturedToMemoryDelegate(ref lAddressOfData, ref lDotNetAddressOfData, lLength);
                 return;
             }
         }
-        public void ErrorEvent(string a, int b)
+        public void ErrorEvent(string bstrMethodName, int lErrorCode)
         {
             if ((this.m_ErrorEventDelegate != null))
             {
-                this.m_ErrorEventDelegate(a, b);
+                this.m_ErrorEventDelegate(bstrMethodName, lErrorCode);
                 return;
             }
         }
@@ -88,11 +90,11 @@ namespace CaldeNo
     {
         public _IMelbeTiaDigIOLineEvents_LineStateChangedEventHandler m_LineStateChangedDelegate;
         public int m_dwCookie;
-        public void LineStateChanged(MelbeTiaDigIOLine a)
+        public void LineStateChanged(MelbeTiaDigIOLine pSender)
         {
             if ((this.m_LineStateChangedDelegate != null))
             {
-                this.m_LineStateChangedDelegate(a);
+                this.m_LineStateChangedDelegate(pSender);
                 return;
             }
         }
