@@ -317,12 +317,10 @@ namespace CaldeNo
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IMelbeTiaAudX2.StartupEx([In] int lBoardIndex, [In] int lChannelIndex, [MarshalAs(UnmanagedType.BStr), In] string bstrIpAddress, [In] int lPort);
         /// <summary>
-        /// Capabilities of one control on a line chosen by line type and source index. The third
-        /// parameter keeps its type-library generated name because it is matched by position, not
-        /// by name.
+        /// Capabilities of one control on a line chosen by line type and source index.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern wnvds_MixerControlCaps GetMixerCaps([In] wnvds_MixerLineType lineType, [In] int sourceIndex, [In] wnvds_MixerControlType __MIDL_0011);
+        public virtual extern wnvds_MixerControlCaps GetMixerCaps([In] wnvds_MixerLineType lineType, [In] int sourceIndex, [In] wnvds_MixerControlType controlType);
         /// <summary>
         /// Reads one control value for a single audio channel; the line type selects how
         /// sourceIndex is interpreted.

@@ -136,11 +136,10 @@ namespace CaldeNo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x36)]
         void StartupEx([In] int lBoardIndex, [In] int lChannelIndex, [In, MarshalAs(UnmanagedType.BStr)] string bstrIpAddress, [In] int lPort);
         /// <summary>
-        /// The third parameter keeps its generated name; it carries the control type whose
-        /// capabilities are queried, as GetMixerControl's controlType does.
+        /// controlType is the control whose capabilities are queried, as in GetMixerControl.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x37)]
-        wnvds_MixerControlCaps GetMixerCaps([In] wnvds_MixerLineType lineType, [In] int sourceIndex, [In] wnvds_MixerControlType __MIDL_0011);
+        wnvds_MixerControlCaps GetMixerCaps([In] wnvds_MixerLineType lineType, [In] int sourceIndex, [In] wnvds_MixerControlType controlType);
         /// <summary>
         /// A control is addressed by line type, source index, control type and audio channel;
         /// SetMixerControl takes the same four plus the new value.

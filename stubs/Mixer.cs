@@ -180,11 +180,11 @@ namespace StandInBoard
         public int GetPlaybackSumSource() { this.CheckStarted("GetPlaybackSumSource"); return this.recordSource; }
 
         /// <summary>Every line has a configurable pre-amp, phantom power and attenuator on both channels.</summary>
-        public wnvds_MixerControlCaps GetMixerCaps(wnvds_MixerLineType lineType, int sourceIndex, wnvds_MixerControlType __MIDL_0011)
+        public wnvds_MixerControlCaps GetMixerCaps(wnvds_MixerLineType lineType, int sourceIndex, wnvds_MixerControlType controlType)
         {
-            this.Control(lineType, sourceIndex, __MIDL_0011, "GetMixerCaps");
-            int max = __MIDL_0011 == wnvds_MixerControlType.WDS_MIXER_CONTROL_TYPE_PHANTOMPOWER ? 1 : 60;
-            int step = __MIDL_0011 == wnvds_MixerControlType.WDS_MIXER_CONTROL_TYPE_PHANTOMPOWER ? 1 : 6;
+            this.Control(lineType, sourceIndex, controlType, "GetMixerCaps");
+            int max = controlType == wnvds_MixerControlType.WDS_MIXER_CONTROL_TYPE_PHANTOMPOWER ? 1 : 60;
+            int step = controlType == wnvds_MixerControlType.WDS_MIXER_CONTROL_TYPE_PHANTOMPOWER ? 1 : 6;
             return new wnvds_MixerControlCaps { audioChannels = 2, config = wnvds_MixerControlConfig.WDS_MIXER_CONTROL_CONFIG_CONFIGURABLE, min = 0, max = max, step = step };
         }
 
