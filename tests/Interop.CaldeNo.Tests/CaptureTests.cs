@@ -8,14 +8,14 @@ using Xunit;
 
 namespace Interop.CaldeNo.Tests
 {
-    public class CaptureJobsTests : IDisposable
+    public class CaptureTests : IDisposable
     {
         private readonly MelbeTiaCap cap;
         private readonly _IMelbeTiaCapEvents_Event events;
         private readonly List<string> seen = new List<string>();
         private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
-        public CaptureJobsTests()
+        public CaptureTests()
         {
             Board.Install();
             Directory.CreateDirectory(this.folder);
